@@ -199,6 +199,9 @@ namespace OEE_Demo.Controls.Terminal
                 // false keeps the list schema; only the values are refreshed.
                 bsDowntimesList.ResetBindings(false);
                 bsScrapsList.ResetBindings(false);
+                // Mono's CurrencyManager passes no item change on to the bindings, so the gauge
+                // and counters are refreshed here too.
+                bsMachine.ResetBindings(false);
             }));
         }
 
