@@ -197,8 +197,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private void PaintArea(Graphics g, ChartArea area)
         {
             var series = Series.Where(s => s.ChartArea == area.Name).ToList();
-            var primary = series.Where(s => s.YAxisType == AxisType.Primary).SelectMany(s => s.Points).Select(p => p.YValue);
-            var secondary = series.Where(s => s.YAxisType == AxisType.Secondary).SelectMany(s => s.Points).Select(p => p.YValue);
+            var primary = series.Where(s => s.YAxisType == AxisType.Primary).SelectMany(s => s.Points).Select(p => p.YValue).ToList();
+            var secondary = series.Where(s => s.YAxisType == AxisType.Secondary).SelectMany(s => s.Points).Select(p => p.YValue).ToList();
             var y = Range(area.AxisY, primary);
             var y2 = Range(area.AxisY2, secondary);
             double xMin = area.AxisX.Minimum, xMax = area.AxisX.Maximum;
