@@ -34,7 +34,11 @@ namespace OEE_Demo.Entities
 
 		public string DowntimeInfo => $"{new TimeSpan(0, 0, GetDowntimeInSeconds())}";
 
-		public float AvailableTimePercent => (float)GetPlannedTimeInSeconds() / (float)GetTotalTimeInSeconds() * 100;
+		/// <summary>
+		/// Before the first second has passed, no time is taken by planned downtimes, so the whole
+		/// (empty) run counts as planned.
+		/// </summary>
+		public float AvailableTimePercent => GetTotalTimeInSeconds() > 0 ? (float)GetPlannedTimeInSeconds() / (float)GetTotalTimeInSeconds() * 100 : 100;
 
 		public float PlannedDowntimesPercent => 100 - AvailableTimePercent;
 
@@ -42,9 +46,9 @@ namespace OEE_Demo.Entities
 		/// Runtime share is scaled by the available-time share so the runtime and downtime bars fit
 		/// inside that share.
 		/// </summary>
-		public float RuntimePercent => ((float)GetRuntimeInSeconds() / (float)GetPlannedTimeInSeconds()) * AvailableTimePercent;
+		public float RuntimePercent => GetPlannedTimeInSeconds() > 0 ? ((float)GetRuntimeInSeconds() / (float)GetPlannedTimeInSeconds()) * AvailableTimePercent : 0;
 
-		public float DowntimePercent => ((float)GetDowntimeInSeconds() / (float)GetPlannedTimeInSeconds()) * AvailableTimePercent;
+		public float DowntimePercent => GetPlannedTimeInSeconds() > 0 ? ((float)GetDowntimeInSeconds() / (float)GetPlannedTimeInSeconds()) * AvailableTimePercent : 0;
 
 		public TimeSpan DowntimesLength => throw new NotImplementedException();
 
@@ -107,7 +111,7 @@ namespace OEE_Demo.Entities
 			get
 			{
 				if(ProductionController != null)
-					return $"Skutečný výkon {DeviceController.Device.Counter} ({Math.Round(DeviceController.Device.Counter/ (GetRuntimeInMinutes()), 0)} {"ks/min"})";
+					return $"Skutečný výkon {DeviceController.Device.Counter} ({Math.Round(GetRuntimeInMinutes() > 0 ? DeviceController.Device.Counter/ (GetRuntimeInMinutes()) : 0, 0)} {"ks/min"})";
 				return string.Empty;
 			}
 		}
@@ -117,8 +121,8 @@ namespace OEE_Demo.Entities
 			get
 			{
 				// Capped at the expected share so producing faster than the cycle never draws a
-				// bar longer than expected.
-				if(ProductionController != null)
+				// bar longer than expected. Without runtime there is no rate, so the share is 0.
+				if(ProductionController != null && GetRuntimeInMinutes() > 0)
 					return Math.Min(ExpectedRatePercent, (float)Math.Round(DeviceController.Device.Counter / (GetRuntimeInMinutes() * ProductionController.Production.ProductionCycle) * ExpectedRatePercent, 0));
 				return 0;
 			}

@@ -56,9 +56,13 @@ namespace OEE_Demo.Tests
             Assert.Equal("Výkon\n0 %", empty.PerformanceInfo);
             Assert.Equal("Kvalita\n0 %", empty.QualityInfo);
             Assert.Equal("OEE 0 %", empty.OEEInfo);
+            Assert.Equal(0f, empty.RealRatePercent);
 
-            // Stopped longer than the run: runtime stays at zero.
-            Assert.Equal("Skutečný čas výroby 00:00:00", Run(60, 0, 0, (60, 120)).RuntimeInfo);
+            // Stopped longer than the run: runtime stays at zero, and so does the rate.
+            var stopped = Run(60, 5, 1, (60, 120));
+            Assert.Equal("Skutečný čas výroby 00:00:00", stopped.RuntimeInfo);
+            Assert.Equal(0f, stopped.RealRatePercent);
+            Assert.Equal(0f, stopped.GoodPiecesPercent);
         }
 
         [Fact]
