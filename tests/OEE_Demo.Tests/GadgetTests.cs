@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 using OEE_Demo.Controls.Gadgets;
+using OEE_Demo.Controls.Graphs;
+using OEE_Demo.Controls.Machine;
 using OEE_Demo.Controls.Time;
 using OEE_Demo.Entities;
 using Xunit;
@@ -55,6 +58,42 @@ namespace OEE_Demo.Tests
                 Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(45, 3).ToArgb());
                 Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(85, 3).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(115, 3).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void MachineFrames_ShareOnePieceTime()
+        {
+            var frames = new Frames();
+            for (int i = 0; i < 10; i++)
+                frames.Add(new Bitmap(1, 1));
+
+            // 30 pieces a minute: a piece every 2 s, over ten frames.
+            frames.Recalculate(30);
+            Assert.Equal(200, frames.TimeStep);
+        }
+
+        [Fact]
+        public void StackedBar_RepaintsWhenItsBarsChange()
+        {
+            var first = new Bar();
+            var replacement = new Bar();
+            var stackedBar = new StackedBar { Dock = DockStyle.Fill };
+            stackedBar.Bars.Add(first);
+            using (var form = new Form())
+            {
+                form.Controls.Add(stackedBar);
+                form.Show();
+                int repaints = 0;
+                stackedBar.Invalidated += (sender, e) => repaints++;
+
+                stackedBar.Bars[0] = replacement;
+                Assert.Equal(1, repaints);
+                replacement.Percent = 50;
+                Assert.Equal(2, repaints);
+                // The replaced bar no longer repaints the panel.
+                first.Percent = 50;
+                Assert.Equal(2, repaints);
             }
         }
     }

@@ -27,8 +27,20 @@ namespace OEE_Demo.Controls.Graphs
         }
 
 
+        private Color _color;
         [Bindable(true)]
-        public Color Color { get; set; }
+        public Color Color
+        {
+            get
+            {
+                return _color;
+            }
+            set
+            {
+                _color = value;
+                OnPropertyChanged("Color");
+            }
+        }
 
         private string _text;
         [Bindable(true)]
@@ -63,8 +75,7 @@ namespace OEE_Demo.Controls.Graphs
         {
             get
             {
-                // A new StringFormat is built on every read and is not disposed by the caller in
-                // OnPaint.
+                // A new StringFormat is built on every read; the caller disposes it.
                 return new StringFormat
                 {
                     Alignment = this.TextAlignment,

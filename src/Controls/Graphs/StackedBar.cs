@@ -35,8 +35,8 @@ namespace OEE_Demo.Controls.Graphs
         }
 
         /// <summary>
-        /// Replacing this collection through the setter leaves the new one without the
-        /// CollectionChanged handler, so its items never trigger a repaint.
+        /// Replacing this collection through the setter moves the CollectionChanged handler and
+        /// the bars' handlers over to the new one.
         /// </summary>
         ObservableCollection<Bar> _bars = new ObservableCollection<Bar>();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -48,7 +48,14 @@ namespace OEE_Demo.Controls.Graphs
             }
             set
             {
+                foreach (Bar bar in _bars)
+                    bar.PropertyChanged -= item_PropertyChanged;
+                _bars.CollectionChanged -= _bars_CollectionChanged;
                 _bars = value;
+                _bars.CollectionChanged += _bars_CollectionChanged;
+                foreach (Bar bar in _bars)
+                    bar.PropertyChanged += item_PropertyChanged;
+                Invalidate();
             }
         }
 
@@ -62,18 +69,19 @@ namespace OEE_Demo.Controls.Graphs
 
         void _bars_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // Only Add and Remove are handled; Reset from Clear leaves old handlers attached and
-            // new items unsubscribed.
-            if (e.Action == NotifyCollectionChangedAction.Add)
-            {
-                foreach (Bar newItem in e.NewItems)
-                    newItem.PropertyChanged += item_PropertyChanged;
-            }
-            else if (e.Action == NotifyCollectionChangedAction.Remove)
+            // Old items (Remove, Replace) are unsubscribed and new ones (Add, Replace) subscribed.
+            // A Reset from Clear names no old items, so the cleared bars keep their handlers.
+            if (e.OldItems != null)
             {
                 foreach (Bar oldItem in e.OldItems)
                     oldItem.PropertyChanged -= item_PropertyChanged;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Bar newItem in e.NewItems)
+                    newItem.PropertyChanged += item_PropertyChanged;
+            }
+            Invalidate();
         }
 
         void item_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -114,12 +122,13 @@ namespace OEE_Demo.Controls.Graphs
                     e.Graphics.FillRectangle(brush, region);
 
                 using (var brush = new SolidBrush(ForeColor))
+                using (var format = bar.StringFormat)
                     if (!string.IsNullOrEmpty(bar.Text))
                     {
                         if (bar.TextOverflow)
-                            e.Graphics.DrawString(bar.Text, Font, brush, e.ClipRectangle, bar.StringFormat);
+                            e.Graphics.DrawString(bar.Text, Font, brush, ClientRectangle, format);
                         else if (e.Graphics.MeasureString(bar.Text, Font).Width / 2 < region.Width)
-                            e.Graphics.DrawString(bar.Text, Font, brush, region, bar.StringFormat);
+                            e.Graphics.DrawString(bar.Text, Font, brush, region, format);
                     }
 
                 // Advancing by barwidth - 1 matches the shortened rectangle, so segments abut

@@ -25,9 +25,9 @@ namespace OEE_Demo.Controls.Machine
         /// <param name="piecesPerMinute">технологическое время</param>
         internal void Recalculate(int piecesPerMinute)
         {
-            // For example, 30 pieces per minute over 10 frames gives (30 / 60) * 1000 / 10 = 50.
+            // For example, 30 pieces per minute over 10 frames gives (60 / 30) * 1000 / 10 = 200.
             // An empty list divides by zero and gives Infinity or NaN rather than an exception.
-            TimeStep = (piecesPerMinute / 60.0) * 1000 / this.Count;
+            TimeStep = (60.0 / piecesPerMinute) * 1000 / this.Count;
         }
     }
 
