@@ -17,7 +17,11 @@ namespace OEE_Demo.Entities
 		public string ScrapName
 		{
 			get { return _scrapName; }
-			set { _scrapName = value; }
+			set
+			{
+				_scrapName = value;
+				PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ScrapName)));
+			}
 		}
 
 		public DateTime TimeStamp { get; private set; }

@@ -1,8 +1,12 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using ComponentFactory.Krypton.Navigator;
 using OEE_Demo.Controls.Gadgets;
 using OEE_Demo.Controls.Machine;
@@ -63,6 +67,34 @@ namespace OEE_Demo.Tests
             // About one piece a second: the needle stands near 60 pieces a minute.
             float cycle = UI.Find<AnalogGauge>(_form, "analogGauge").Value;
             Assert.InRange(60 / cycle, 45, 65);
+            // The cycle graph plots its samples in time order.
+            var points = UI.Find<Chart>(_form, "perfChart").Series["realCycle"].Points.Select(p => p.XValue).ToList();
+            Assert.Equal(points.OrderBy(x => x), points);
+        }
+
+        [Fact]
+        public void CycleGraph_TakesSamplesFromOtherThreads_WhileItTicks()
+        {
+            var graph = UI.Find<CycleGraph>(_form, "cycleGraph");
+            var points = UI.Find<Chart>(_form, "perfChart").Series["realCycle"].Points;
+            var tick = typeof(CycleGraph).GetMethod("timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+            int before = points.Count, ticks = 0;
+            var workers = Enumerable.Range(0, 4).Select(_ => new Thread(() =>
+            {
+                try { for (int i = 0; i < 20000; i++) graph.AddValue(60); }
+                catch (Exception) { }
+            })).ToList();
+
+            workers.ForEach(worker => worker.Start());
+            do
+            {
+                tick.Invoke(graph, new object[] { null, EventArgs.Empty });
+                ticks++;
+            } while (workers.Any(worker => worker.IsAlive));
+            tick.Invoke(graph, new object[] { null, EventArgs.Empty });
+
+            // Every sample, and one point at now for each tick.
+            Assert.Equal(before + 80000 + ticks + 1, points.Count);
         }
 
         [Fact]
@@ -105,18 +137,41 @@ namespace OEE_Demo.Tests
         }
 
         [Fact]
+        public void NewRun_StartsWithoutTheLastRunsRejectsAndEndedStops()
+        {
+            UI.Pump(1.2);
+            Click("btnReject");
+            Click("btnStop");
+            Click("btnStart");
+            Click("btnStop");
+            _molding.Production.ProductionEnd = DateTime.Now.AddSeconds(-1);
+            UI.Pump(1.2);
+
+            var oee = UI.Find<OeeGraph>(_form, "oeeGraph").OEE;
+            Assert.Equal(0, oee.RejectedPieces);
+            Assert.Equal(0, UI.Find<DataGridView>(_form, "dgvScraps").Rows.Count);
+            // The stop still open goes on into the new run.
+            Assert.False(Assert.Single(_molding.Downtimes).HasEnd);
+            Assert.True(_molding.Production.ProductionEnd > DateTime.Now);
+        }
+
+        [Fact]
         public void DoubleClickingAScrapRow_SetsItsType()
         {
             Click("btnReject");
             OpenPage(2);
             UI.Pump(1.2);
 
+            var changed = new List<string>();
+            ((INotifyPropertyChanged)_molding.Scraps.List[0]).PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
             UI.ChooseInNextDialog<FrmScraps>("lbScrapNames", 3);
             DoubleClickFirstRow("dgvScraps");
             UI.Pump(1.2);
 
             var grid = UI.Find<DataGridView>(_form, "dgvScraps");
             Assert.Equal("Otřepy", grid.Rows[0].Cells["scrapNameDataGridViewTextBoxColumn"].Value);
+            // Bound views are told of the new name.
+            Assert.Contains("ScrapName", changed);
         }
 
         [Fact]

@@ -158,8 +158,9 @@ namespace OEE_Demo.Controls.Gadgets
                 // by name.
                 InitChart(DateTime.Now); // инициализируем компонент графика
                 // Ticks once per second on the UI thread; the window therefore advances in steps
-                // of at least one second.
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                // of at least one second. It belongs to components, so Dispose stops it.
+                this.components = new Container();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer(this.components);
                 timer.Tick += new EventHandler(timer_Tick);
                 timer.Interval = 1000;
                 timer.Start();
@@ -195,26 +196,29 @@ namespace OEE_Demo.Controls.Gadgets
         {
             this.UIThread(() =>
             {
-                // A tick can still arrive after the chart has been disposed, because the timer is
-                // never stopped.
+                // A tick already queued can still arrive after the chart has been disposed.
                 if (perfChart.IsDisposed)
                 {
                     return;
                 }
 
-                // добавление точек по текущему времени, чтобы не было "дырок"
                 var point = new KeyValuePair<DateTime, float>(DateTime.Now, this._lastCycle);
-                perfChart.Series["planCycle"].Points.Add(new DataPoint(DateTime.Now.ToOADate(), this._lastPlan));
-                perfChart.Series["realCycle"].Points.Add(new DataPoint(point.Key.ToOADate(), point.Value));
 
                 // заполняем данным графики из очереди значений
-                while (this._dataQue.Count > 0)
+                lock (this._dataQue)
                 {
-                    // Queued samples are timestamped earlier than the point just added, so they
-                    // are appended out of time order.
-                    point = this._dataQue.Dequeue();
-                    perfChart.Series["realCycle"].Points.Add(new DataPoint(point.Key.ToOADate(), point.Value));
+                    while (this._dataQue.Count > 0)
+                    {
+                        // Queued samples are older than now, so they go in before the points at
+                        // now.
+                        point = this._dataQue.Dequeue();
+                        perfChart.Series["realCycle"].Points.Add(new DataPoint(point.Key.ToOADate(), point.Value));
+                    }
                 }
+
+                // добавление точек по текущему времени, чтобы не было "дырок"
+                perfChart.Series["planCycle"].Points.Add(new DataPoint(DateTime.Now.ToOADate(), this._lastPlan));
+                perfChart.Series["realCycle"].Points.Add(new DataPoint(DateTime.Now.ToOADate(), point.Value));
 
                 // если текущее время выходит за правый край, то сдвигаем временной интервал, 
                 // удаляем старые точки и перестраиваем графики
@@ -254,9 +258,9 @@ namespace OEE_Demo.Controls.Gadgets
         /// <remarks>в качестве даты проставляется текущее время</remarks>
         public void AddValue(float value)
         {
-            // Callable from any thread, but the Queue is not synchronized with the dequeue in
-            // timer_Tick.
-            this._dataQue.Enqueue(new KeyValuePair<DateTime, float>(DateTime.Now, value));
+            // Callable from any thread; the lock keeps it apart from the dequeue in timer_Tick.
+            lock (this._dataQue)
+                this._dataQue.Enqueue(new KeyValuePair<DateTime, float>(DateTime.Now, value));
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ using OEE_Demo.Entities;
 using OEE_Demo.Interfaces;
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace OEE_Demo.Controls.Terminal
@@ -112,7 +113,8 @@ namespace OEE_Demo.Controls.Terminal
             if (!this.DesignMode)
             {
 
-                _uiRefresh =new Timer() { Interval = 1000 };
+                // Owned by components, so disposing the control stops it.
+                _uiRefresh =new Timer(this.components) { Interval = 1000 };
                 _uiRefresh.Tick += _uiRefresh_Tick;
 
                 // The timeline is reset before the first tick so the one-second refresh starts
@@ -136,6 +138,10 @@ namespace OEE_Demo.Controls.Terminal
                 DeviceController.Device.Counter = 0;
                 DeviceController.Device.Scraps = 0;
             }
+            // The new run counts only its own rejects and stops; a stop still open goes on into it.
+            ScrapController.Scraps.List.Clear();
+            foreach (IDowntime downtime in DowntimeController.Downtimes.Where(d => d.HasEnd).ToList())
+                DowntimeController.Downtimes.Remove(downtime);
             if (this.ProductionController != null)
             {
                 ProductionController.Production.ProductionStart = DateTime.Now;
