@@ -158,8 +158,10 @@ namespace OEE_Demo.Tests
         [Fact]
         public void DoubleClickingAScrapRow_SetsItsType()
         {
-            Click("btnReject");
+            // The page is open while the grid is still empty.
             OpenPage(2);
+            UI.Pump(1.2);
+            Click("btnReject");
             UI.Pump(1.2);
 
             var changed = new List<string>();
@@ -170,6 +172,7 @@ namespace OEE_Demo.Tests
 
             var grid = UI.Find<DataGridView>(_form, "dgvScraps");
             Assert.Equal("Otřepy", grid.Rows[0].Cells["scrapNameDataGridViewTextBoxColumn"].Value);
+            Assert.Equal(_molding.Scraps.List[0].TimeStamp, grid.Rows[0].Cells["timeStampDataGridViewTextBoxColumn"].Value);
             // Bound views are told of the new name.
             Assert.Contains("ScrapName", changed);
         }
@@ -186,8 +189,9 @@ namespace OEE_Demo.Tests
             }
             Assert.Empty(_molding.Downtimes);
 
-            Click("btnStop");
             OpenPage(1);
+            UI.Pump(1.2);
+            Click("btnStop");
             UI.Pump(1.2);
             UI.ChooseInNextDialog<FrmDowntimes>("lbDowntimeNames", 3);
             DoubleClickFirstRow("dgvDowntimes");
