@@ -38,7 +38,7 @@ namespace OEE_Demo.Entities
 		/// Before the first second has passed, no time is taken by planned downtimes, so the whole
 		/// (empty) run counts as planned.
 		/// </summary>
-		public float AvailableTimePercent => GetTotalTimeInSeconds() > 0 ? (float)GetPlannedTimeInSeconds() / (float)GetTotalTimeInSeconds() * 100 : 100;
+		public float AvailableTimePercent => GetTotalTimeInSeconds() > 0 ? (float)GetPlannedTimeInSeconds() / GetTotalTimeInSeconds() * 100 : 100;
 
 		public float PlannedDowntimesPercent => 100 - AvailableTimePercent;
 
@@ -46,9 +46,9 @@ namespace OEE_Demo.Entities
 		/// Runtime share is scaled by the available-time share so the runtime and downtime bars fit
 		/// inside that share.
 		/// </summary>
-		public float RuntimePercent => GetPlannedTimeInSeconds() > 0 ? ((float)GetRuntimeInSeconds() / (float)GetPlannedTimeInSeconds()) * AvailableTimePercent : 0;
+		public float RuntimePercent => GetPlannedTimeInSeconds() > 0 ? ((float)GetRuntimeInSeconds() / GetPlannedTimeInSeconds()) * AvailableTimePercent : 0;
 
-		public float DowntimePercent => GetPlannedTimeInSeconds() > 0 ? ((float)GetDowntimeInSeconds() / (float)GetPlannedTimeInSeconds()) * AvailableTimePercent : 0;
+		public float DowntimePercent => GetPlannedTimeInSeconds() > 0 ? ((float)GetDowntimeInSeconds() / GetPlannedTimeInSeconds()) * AvailableTimePercent : 0;
 
 		public TimeSpan DowntimesLength => throw new NotImplementedException();
 
@@ -86,7 +86,7 @@ namespace OEE_Demo.Entities
 		{
 			// Guards the division; for example 3000 s runtime of 3600 s planned gives 83.33.
 			if(GetPlannedTimeInSeconds() > 0)
-				return (float)Math.Round((float)GetRuntimeInSeconds() / (float)GetPlannedTimeInSeconds() * 100, 2);
+				return (float)Math.Round((float)GetRuntimeInSeconds() / GetPlannedTimeInSeconds() * 100, 2);
 			return 0;
 		}
 
@@ -99,7 +99,7 @@ namespace OEE_Demo.Entities
 			get
 			{
 				if(ProductionController != null)
-					return $"Očekávaný výkon {Math.Round(GetRuntimeInMinutes() * ProductionController.Production.ProductionCycle, 0)} ({ProductionController.Production.ProductionCycle} {"ks/min"})";
+					return $"Očekávaný výkon {Math.Round(GetRuntimeInMinutes() * ProductionController.Production.ProductionCycle, 0)} ({ProductionController.Production.ProductionCycle} ks/min)";
 				return string.Empty;
 			}
 		}
@@ -111,7 +111,7 @@ namespace OEE_Demo.Entities
 			get
 			{
 				if(ProductionController != null)
-					return $"Skutečný výkon {DeviceController.Device.Counter} ({Math.Round(GetRuntimeInMinutes() > 0 ? DeviceController.Device.Counter/ (GetRuntimeInMinutes()) : 0, 0)} {"ks/min"})";
+					return $"Skutečný výkon {DeviceController.Device.Counter} ({Math.Round(GetRuntimeInMinutes() > 0 ? DeviceController.Device.Counter / GetRuntimeInMinutes() : 0, 0)} ks/min)";
 				return string.Empty;
 			}
 		}
@@ -149,9 +149,9 @@ namespace OEE_Demo.Entities
 		{
 			// Counter per runtime minute over the cycle rate; for example 50 pieces in 30 min at 2
 			// ks/min gives 83.33, capped at 100.
-			var rickerRuntime = GetRuntimeInMinutes();
-			if(rickerRuntime > 0)
-				return (float)Math.Min(100, Math.Round(DeviceController.Device.Counter / rickerRuntime / ProductionController.Production.ProductionCycle * 100, 2));
+			var runtimeInMinutes = GetRuntimeInMinutes();
+			if(runtimeInMinutes > 0)
+				return (float)Math.Min(100, Math.Round(DeviceController.Device.Counter / runtimeInMinutes / ProductionController.Production.ProductionCycle * 100, 2));
 			return 0;
 		}
 
@@ -168,7 +168,7 @@ namespace OEE_Demo.Entities
 					return 0;
 				// Good pieces over all counted pieces, capped at 100 because logged scrap is not
 				// bounded by the counter.
-				return (float)Math.Min(100, Math.Round((float)GetGoodPieces() / (float)DeviceController.Device.Counter * 100, 2));
+				return (float)Math.Min(100, Math.Round((float)GetGoodPieces() / DeviceController.Device.Counter * 100, 2));
 			}
 			return 0;
 		}
