@@ -13,7 +13,7 @@ namespace OEE_Demo
         {
             InitializeComponent();
             // The terminal must have the machine before it loads.
-            mTrack.Initalize(molding);
+            mTrack.Initialize(molding);
         }
 
         private void btnStop_Click(object sender, EventArgs e)

@@ -132,7 +132,7 @@ namespace OEE_Demo.Tests
             UI.Pump(1.2);
 
             Assert.Equal(2, UI.Find<DataGridView>(_form, "dgvScraps").Rows.Count);
-            Assert.Equal(2, UI.Find<DigitalCounter>(_form, "dcSraps").Value);
+            Assert.Equal(2, UI.Find<DigitalCounter>(_form, "dcScraps").Value);
             Assert.NotEqual("Kvalita\n100 %", UI.Find<OeeGraph>(_form, "oeeGraph").OEE.QualityInfo);
         }
 

@@ -20,7 +20,7 @@ namespace OEE_Demo.Controls.Terminal
 
         public IDeviceController DeviceController
         {
-            // Every getter reads through oeeGraph.OEE, so all four throw until Initalize has
+            // Every getter reads through oeeGraph.OEE, so all four throw until Initialize has
             // assigned it; the setters only guard the forwarding step, and the getters are
             // private.
             private get { return this.oeeGraph.OEE.DeviceController; }
@@ -74,7 +74,7 @@ namespace OEE_Demo.Controls.Terminal
         }
 
         /// <summary>
-        /// Initalize must be called before the control loads, since the first timer tick reads the
+        /// Initialize must be called before the control loads, since the first timer tick reads the
         /// controllers through oeeGraph.OEE.
         /// </summary>
         public MTrack()
@@ -114,7 +114,7 @@ namespace OEE_Demo.Controls.Terminal
             {
 
                 // Owned by components, so disposing the control stops it.
-                _uiRefresh =new Timer(this.components) { Interval = 1000 };
+                _uiRefresh = new Timer(this.components) { Interval = 1000 };
                 _uiRefresh.Tick += _uiRefresh_Tick;
 
                 // The timeline is reset before the first tick so the one-second refresh starts
@@ -149,7 +149,7 @@ namespace OEE_Demo.Controls.Terminal
                 timeLine.StartTime = ProductionController.Production.ProductionStart;
                 timeLine.EndTime = ProductionController.Production.ProductionEnd;
                 // Both the cycle graph and the timeline take the same planned cycle, e.g. 60 from
-                // Initalize.
+                // Initialize.
                 this.cycleGraph.PlanCycle = timeLine.PlanCycle = (float)ProductionController.Production.ProductionCycle;
             }
         }
@@ -158,7 +158,7 @@ namespace OEE_Demo.Controls.Terminal
         /// Builds fresh entities for one demo run and wires the same molding object in as all four
         /// controllers. The OEE entity must exist before the setters run, or they skip forwarding.
         /// </summary>
-        internal void Initalize(Molding molding)
+        internal void Initialize(Molding molding)
         {
             this.oeeGraph.OEE = new OEE_Demo.Entities.OEE();
 
@@ -191,7 +191,7 @@ namespace OEE_Demo.Controls.Terminal
         {
             // Runs the body through UIThread so the grid and graph updates happen on the control's
             // thread.
-            this.UIThread(new MethodInvoker(() =>
+            this.UIThread(() =>
             {
                 // Once the twenty-minute window has passed, the run restarts on the next tick, so
                 // a restart can lag by up to one second.
@@ -208,7 +208,7 @@ namespace OEE_Demo.Controls.Terminal
                 // Mono's CurrencyManager passes no item change on to the bindings, so the gauge
                 // and counters are refreshed here too.
                 bsMachine.ResetBindings(false);
-            }));
+            });
         }
 
         private void Device_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -222,10 +222,10 @@ namespace OEE_Demo.Controls.Terminal
                     // Cycle is treated as seconds per piece and turned into pieces per minute: a
                     // cycle of 2.5 gives 60 / 2.5 = 24. Zero or negative cycles plot as 0 so the
                     // division never runs on them.
-                    double test = ((Device)bsMachine.DataSource).Cycle;
-                    if (test > 0)
+                    double cycle = ((Device)bsMachine.DataSource).Cycle;
+                    if (cycle > 0)
                     {
-                        cycleGraph.AddValue((float)(60/test));
+                        cycleGraph.AddValue((float)(60 / cycle));
                     }
                     else
                     {
@@ -292,7 +292,7 @@ namespace OEE_Demo.Controls.Terminal
             this.analogGauge = new OEE_Demo.Controls.Gadgets.AnalogGauge();
             this.bsMachine = new OEE_Demo.Bindings.UISafeBindingSource(this.components);
             this.dcProduced = new OEE_Demo.Controls.Gadgets.DigitalCounter();
-            this.dcSraps = new OEE_Demo.Controls.Gadgets.DigitalCounter();
+            this.dcScraps = new OEE_Demo.Controls.Gadgets.DigitalCounter();
             this.cycleGraph = new OEE_Demo.Controls.Gadgets.CycleGraph();
             this.timeLine = new OEE_Demo.Controls.Time.TimeLine();
             this.bsDowntimes = new System.Windows.Forms.BindingSource(this.components);
@@ -508,7 +508,7 @@ namespace OEE_Demo.Controls.Terminal
             // 
             this.flowLayoutPanel.Controls.Add(this.analogGauge);
             this.flowLayoutPanel.Controls.Add(this.dcProduced);
-            this.flowLayoutPanel.Controls.Add(this.dcSraps);
+            this.flowLayoutPanel.Controls.Add(this.dcScraps);
             this.flowLayoutPanel.Controls.Add(this.cycleGraph);
             this.flowLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel.Location = new System.Drawing.Point(3, 0);
@@ -836,20 +836,20 @@ namespace OEE_Demo.Controls.Terminal
             this.dcProduced.TabIndex = 1;
             this.dcProduced.Value = 0D;
             // 
-            // dcSraps
+            // dcScraps
             // 
-            this.dcSraps.BackColor = System.Drawing.Color.Transparent;
-            this.dcSraps.Counter = 0D;
-            this.dcSraps.DataBindings.Add(new System.Windows.Forms.Binding("Counter", this.bsMachine, "Scraps", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.dcSraps.ForeColor = System.Drawing.Color.Red;
-            this.dcSraps.Format = "000";
-            this.dcSraps.Location = new System.Drawing.Point(243, 3);
-            this.dcSraps.Name = "dcSraps";
-            this.dcSraps.Renderer = null;
-            this.dcSraps.Signed = false;
-            this.dcSraps.Size = new System.Drawing.Size(70, 75);
-            this.dcSraps.TabIndex = 3;
-            this.dcSraps.Value = 0D;
+            this.dcScraps.BackColor = System.Drawing.Color.Transparent;
+            this.dcScraps.Counter = 0D;
+            this.dcScraps.DataBindings.Add(new System.Windows.Forms.Binding("Counter", this.bsMachine, "Scraps", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dcScraps.ForeColor = System.Drawing.Color.Red;
+            this.dcScraps.Format = "000";
+            this.dcScraps.Location = new System.Drawing.Point(243, 3);
+            this.dcScraps.Name = "dcScraps";
+            this.dcScraps.Renderer = null;
+            this.dcScraps.Signed = false;
+            this.dcScraps.Size = new System.Drawing.Size(70, 75);
+            this.dcScraps.TabIndex = 3;
+            this.dcScraps.Value = 0D;
             // 
             // cycleGraph
             // 
@@ -941,7 +941,7 @@ namespace OEE_Demo.Controls.Terminal
         private OEE_Demo.Bindings.UISafeBindingSource bsMachine;
         private OEE_Demo.Controls.Gadgets.DigitalCounter dcProduced;
         private OEE_Demo.Controls.Gadgets.CycleGraph cycleGraph;
-        private OEE_Demo.Controls.Gadgets.DigitalCounter dcSraps;
+        private OEE_Demo.Controls.Gadgets.DigitalCounter dcScraps;
         private OEE_Demo.Controls.Time.TimeLine timeLine;
         private System.Windows.Forms.BindingSource bsDowntimes;
         private OEE_Demo.Controls.Oee.OeeGraph oeeGraph;
