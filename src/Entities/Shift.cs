@@ -11,12 +11,12 @@ namespace OEE_Demo.Entities
 
 		public DateTime End { get; private set; }
 
-		public Shift(string name, DateTime start, int lenght)
+		public Shift(string name, DateTime start, int length)
 		{
 			Name = name;
 			Start = start;
 			// The length is whole hours; for example a start at 6:00 with length 8 ends at 14:00.
-			End = start.AddHours(lenght);
+			End = start.AddHours(length);
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace OEE_Demo.Controls.Base
         /// </summary>
         private BindingContext bindingContext;
         private ControlBindingsCollection dataBindings;
-        private EventHandler disposedHander;
+        private EventHandler disposedHandler;
         private PropertyChangedEventHandler propertyChangedHandler;
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace OEE_Demo.Controls.Base
             add
             {
                 EventHandler prev;
-                EventHandler obj = this.disposedHander;
+                EventHandler obj = this.disposedHandler;
                 // The combined list is stored only if the field still holds the list it was built
                 // from. Otherwise another thread changed it in between, and the loop retries with
                 // the newer list, so no concurrent add or remove is lost.
@@ -81,14 +81,14 @@ namespace OEE_Demo.Controls.Base
                     // no special case.
                     EventHandler combined = (EventHandler)EventHandler.Combine(prev, value);
                     obj = System.Threading.Interlocked.CompareExchange<EventHandler>(
-                        ref this.disposedHander, combined, prev);
+                        ref this.disposedHandler, combined, prev);
                 }
                 while (obj != prev);
             }
             remove
             {
                 EventHandler prev;
-                EventHandler obj = this.disposedHander;
+                EventHandler obj = this.disposedHandler;
                 do
                 {
                     prev = obj;
@@ -96,7 +96,7 @@ namespace OEE_Demo.Controls.Base
                     // Removing the last one leaves null.
                     EventHandler removed = (EventHandler)Delegate.Remove(prev, value);
                     obj = System.Threading.Interlocked.CompareExchange<EventHandler>(
-                        ref this.disposedHander, removed, prev);
+                        ref this.disposedHandler, removed, prev);
                 }
                 while (obj != prev);
             }
@@ -108,8 +108,8 @@ namespace OEE_Demo.Controls.Base
         public virtual void Dispose()
         {
             // Null means there are no subscribers.
-            if (this.disposedHander != null)
-                this.disposedHander(this, null);
+            if (this.disposedHandler != null)
+                this.disposedHandler(this, null);
         }
 
         /// <summary>
