@@ -48,7 +48,7 @@ namespace OEE_Demo.Bindings
                 if (Owner.InvokeRequired)
                     Owner.Invoke(invoker);
                 else
-                        invoker();
+                    invoker();
             }
             else
                 base.OnListChanged(e);

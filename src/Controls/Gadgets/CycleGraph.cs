@@ -17,12 +17,12 @@ namespace OEE_Demo.Controls.Gadgets
         /// <summary>
         /// Время отображения графика в графическом окне
         /// </summary>
-        const double ChartTotalTime = 0.020833333333333332; // 30 мин.
+        const double ChartTotalTime = 30.0 / (24 * 60); // 30 мин.
 
         /// <summary>
         /// Время, на которое "уходит" график, когда достигенут край графического окна
         /// </summary>
-        const double ChartFloatingTime = 0.00034722222222222224; // 30 сек.
+        const double ChartFloatingTime = 30.0 / (24 * 60 * 60); // 30 сек.
 
         /// <summary>
         /// Created in OnCreateControl outside design mode, so it stays null in the Designer and
@@ -243,7 +243,7 @@ namespace OEE_Demo.Controls.Gadgets
             });
         }
 
-        private void RemoveOldDataPointsFromSerie(System.Windows.Forms.DataVisualization.Charting.Series serie, double timeFromWhichRemove)
+        private void RemoveOldDataPointsFromSerie(Series serie, double timeFromWhichRemove)
         {
             // The list is copied first, because removing points while enumerating Points would
             // modify the collection during iteration.

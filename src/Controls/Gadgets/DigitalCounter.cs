@@ -13,7 +13,7 @@ namespace OEE_Demo.Controls.Gadgets
         /// </summary>
         [Bindable(true)]
         public double Counter
-         {
+        {
             get
             {
                 return Value;
